@@ -1,0 +1,56 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using hangkereso;
+using Xunit;
+using static Segéd;
+
+public class JátékTesztek
+{
+    [Fact]
+    public void Új_kör_négy_különböző_kép_közül_egy_a_megfejtés()
+    {
+        főablak játék = Játék();
+        PictureBox[] képek = Mező<PictureBox[]>(játék, "pic_képek");
+        Button hang = Mező<Button>(játék, "button_hang");
+        PictureBox megfejtés = Mező<PictureBox>(játék, "pic_megfejtés");
+        Action kiosztva = () =>
+        {
+            int[] jelek = képek.Select(k => (int)k.Tag).ToArray();
+            Assert.Equal(4, jelek.Distinct().Count());
+            Assert.All(jelek, j => Assert.InRange(j, 0, 11));
+            Assert.Single(jelek, j => j == (int)hang.Tag);
+            Assert.All(képek, k => Assert.NotNull(k.Image));
+        };
+        kiosztva();
+
+        Kattint(képek[0]);
+        Mező<ToolStripMenuItem>(játék, "újJátékToolStripMenuItem").PerformClick();
+        kiosztva();
+        Assert.Equal(-1, megfejtés.Tag);
+        Assert.All(képek, k => Assert.True(k.Visible));
+        játék.Close();
+    }
+
+    [Fact]
+    public void A_választott_kép_a_keretbe_kerül_és_visszavonható()
+    {
+        főablak játék = Játék();
+        PictureBox[] képek = Mező<PictureBox[]>(játék, "pic_képek");
+        PictureBox megfejtés = Mező<PictureBox>(játék, "pic_megfejtés");
+
+        Kattint(képek[2]);
+        Assert.Equal(képek[2].Tag, megfejtés.Tag);
+        Assert.NotNull(megfejtés.Image);
+        Assert.Equal(new[] { true, true, false, true }, képek.Select(k => k.Visible));
+
+        Kattint(megfejtés);
+        Assert.Null(megfejtés.Image);
+        Assert.All(képek, k => Assert.True(k.Visible));
+        játék.Close();
+    }
+
+}
