@@ -53,4 +53,26 @@ public class JátékTesztek
         játék.Close();
     }
 
+    [Fact]
+    public void A_kérdőjel_lejátssza_a_megfejtés_hangját()
+    {
+        // ALSA's default device writes what it is given to a file, read from HOME at the first sound.
+        string mappa = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(mappa);
+        string kimenet = Path.Combine(mappa, "hang.raw");
+        File.WriteAllText(Path.Combine(mappa, ".asoundrc"),
+            "pcm.!default { type file; slave.pcm \"null\"; file \"" + kimenet + "\"; format \"raw\" }\n");
+        Environment.SetEnvironmentVariable("HOME", mappa);
+        főablak játék = Játék();
+
+        Mező<Button>(játék, "button_hang").PerformClick();
+        Stopwatch óra = Stopwatch.StartNew();
+        while (!(File.Exists(kimenet) && new FileInfo(kimenet).Length > 0) && óra.Elapsed.TotalSeconds < 10)
+        {
+            Thread.Sleep(100);
+        }
+        Assert.True(File.Exists(kimenet) && new FileInfo(kimenet).Length > 0, "no sound was played");
+        játék.Close();
+    }
+
 }
