@@ -75,4 +75,46 @@ public class JátékTesztek
         játék.Close();
     }
 
+    [Fact]
+    public void Jó_válaszra_dicséret_és_új_kör()
+    {
+        főablak játék = Játék();
+        PictureBox[] képek = Mező<PictureBox[]>(játék, "pic_képek");
+        PictureBox megfejtés = Mező<PictureBox>(játék, "pic_megfejtés");
+        Kattint(képek.Single(k => k.Tag.Equals(Mező<Button>(játék, "button_hang").Tag)));
+
+        Form_üzenet üzenet = Párbeszéd<Form_üzenet>(Mező<Button>(játék, "button_kész").PerformClick);
+        Assert.StartsWith("Kitűnő megoldás!", Mező<Label>(üzenet, "label1").Text);
+        Assert.NotNull(Mező<PictureBox>(üzenet, "pic_üzenetkép").Image);
+        Assert.Equal(-1, megfejtés.Tag);
+        Assert.All(képek, k => Assert.True(k.Visible));
+        játék.Close();
+    }
+
+    [Fact]
+    public void Rossz_vagy_hiányzó_válaszra_újra_lehet_próbálni()
+    {
+        főablak játék = Játék();
+        PictureBox[] képek = Mező<PictureBox[]>(játék, "pic_képek");
+        PictureBox megfejtés = Mező<PictureBox>(játék, "pic_megfejtés");
+        Button hang = Mező<Button>(játék, "button_hang");
+        Button kész = Mező<Button>(játék, "button_kész");
+        object[] kör = képek.Select(k => k.Tag).Append(hang.Tag).ToArray();
+        Action újra = () =>
+        {
+            Form_üzenet üzenet = Párbeszéd<Form_üzenet>(kész.PerformClick);
+            Assert.StartsWith("Ez sajnos nem jó!", Mező<Label>(üzenet, "label1").Text);
+            Assert.NotNull(Mező<PictureBox>(üzenet, "pic_üzenetkép").Image);
+            Assert.Equal(kör, képek.Select(k => k.Tag).Append(hang.Tag));
+        };
+
+        újra();
+        PictureBox rossz = képek.First(k => !k.Tag.Equals(hang.Tag));
+        Kattint(rossz);
+        újra();
+        Assert.Equal(rossz.Tag, megfejtés.Tag);
+        Assert.False(rossz.Visible);
+        játék.Close();
+    }
+
 }
