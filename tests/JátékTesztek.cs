@@ -117,4 +117,41 @@ public class JátékTesztek
         játék.Close();
     }
 
+    [Fact]
+    public void A_súgó_a_képernyő_két_harmadán_nyitja_meg_a_sugo_mht_fájlt()
+    {
+        főablak játék = Játék();
+        using (Form_súgó súgó = Párbeszéd<Form_súgó>(Mező<ToolStripMenuItem>(játék, "súgóToolStripMenuItem1").PerformClick))
+        {
+            Assert.Equal(Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Width / 1.5), súgó.Width);
+            Assert.Equal(Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Height / 1.5), súgó.Height);
+            Assert.Equal(FormWindowState.Normal, súgó.WindowState);
+        }
+        string fájl = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sugo.mht");
+        Assert.Contains("Content-Type: text/html", File.ReadAllText(fájl));
+        játék.Close();
+    }
+
+    [Fact]
+    public void A_webes_hivatkozások_a_címükkel_nyílnak()
+    {
+        főablak játék = Játék();
+        var hivatkozások = new[]
+        {
+            ("dratetecAzÖrömteliOlvasásWwwcyvenohuToolStripMenuItem", "http://www.reading-site.example"),
+            ("diszlexiásAGyermekedIngyenesDiszlexiatesztSzülőknekWwwdiszlexiateszthuToolStripMenuItem", "http://www.test-site.example"),
+            ("nyomOlvasóIndiánTábor2008ToolStripMenuItem", "http://www.reading-site.example/camp"),
+        };
+        // Maximized is not checked: with no window manager under Xvfb, Mono reads every window back
+        // as Normal. Each window is disposed at once: Mono's engineless WebBrowser, when finalized
+        // later, unloads what the next window's Navigate needs.
+        foreach (var (menüpont, cím) in hivatkozások)
+        {
+            using (Form_súgó súgó = Párbeszéd<Form_súgó>(Mező<ToolStripMenuItem>(játék, menüpont).PerformClick))
+            {
+                Assert.EndsWith(" - " + cím, súgó.Text);
+            }
+        }
+        játék.Close();
+    }
 }
