@@ -65,13 +65,14 @@ public class JátékTesztek
         Environment.SetEnvironmentVariable("HOME", mappa);
         főablak játék = Játék();
 
+        Func<bool> szólt = () => File.Exists(kimenet) && new FileInfo(kimenet).Length > 0;
         Mező<Button>(játék, "button_hang").PerformClick();
         Stopwatch óra = Stopwatch.StartNew();
-        while (!(File.Exists(kimenet) && new FileInfo(kimenet).Length > 0) && óra.Elapsed.TotalSeconds < 10)
+        while (!szólt() && óra.Elapsed.TotalSeconds < 10)
         {
             Thread.Sleep(100);
         }
-        Assert.True(File.Exists(kimenet) && new FileInfo(kimenet).Length > 0, "no sound was played");
+        Assert.True(szólt(), "no sound was played");
         játék.Close();
     }
 
