@@ -61,11 +61,14 @@ namespace hangkereso
             // -1 and -2 differ, so an empty selection never counts as the right answer.
             pic_megfejtés.Tag = -1;
             button_hang.Tag =-2;
+            pic_megfejtés.Image?.Dispose();
             pic_megfejtés.Image = null;
             for (int i = 0; i < pic_képek.Length; i++)
             {
                 pic_képek[i].Tag = -1;
                 pic_képek[i].Visible = true;
+                pic_képek[i].Image?.Dispose();
+                pic_képek[i].Image = null;
             }
         }
 
@@ -116,7 +119,9 @@ namespace hangkereso
         private void pic_képek_click(object sender, EventArgs e)
         {
             PictureBox a = (PictureBox)sender;
+            Image régi = pic_megfejtés.Image;
             pic_megfejtés.Image = Image.FromFile(pth.path + a.Tag + ".wmf");
+            régi?.Dispose();
             pic_megfejtés.Tag = a.Tag;
             for (int i = 0; i < pic_képek.Length;i++)
             {
@@ -197,6 +202,7 @@ namespace hangkereso
             {
                 pic_képek[i].Visible = true;
             }
+            pic_megfejtés.Image?.Dispose();
             pic_megfejtés.Image = null;
             pic_megfejtés.Tag = -1;
         }
