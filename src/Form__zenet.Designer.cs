@@ -10,6 +10,10 @@ namespace hangkereso
             {
                 components.Dispose();
             }
+            if (disposing && (pic_üzenetkép.Image != null))
+            {
+                pic_üzenetkép.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -159,12 +159,14 @@ namespace hangkereso
             {
                 Form_üzenet üzenet = new Form_üzenet("jó");
                 üzenet.ShowDialog();
+                üzenet.Dispose();
                 beáll();
             }
             else
             {
                 Form_üzenet üzenet = new Form_üzenet("nem jó");
                 üzenet.ShowDialog();
+                üzenet.Dispose();
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -84,9 +85,11 @@ public class JátékTesztek
         PictureBox megfejtés = Mező<PictureBox>(játék, "pic_megfejtés");
         Kattint(képek.Single(k => k.Tag.Equals(Mező<Button>(játék, "button_hang").Tag)));
 
-        Form_üzenet üzenet = Párbeszéd<Form_üzenet>(Mező<Button>(játék, "button_kész").PerformClick);
+        Image kép = null;
+        Form_üzenet üzenet = Párbeszéd<Form_üzenet>(Mező<Button>(játék, "button_kész").PerformClick,
+            ü => kép = Mező<PictureBox>(ü, "pic_üzenetkép").Image);
         Assert.StartsWith("Kitűnő megoldás!", Mező<Label>(üzenet, "label1").Text);
-        Assert.NotNull(Mező<PictureBox>(üzenet, "pic_üzenetkép").Image);
+        Assert.NotNull(kép);
         Assert.Equal(-1, megfejtés.Tag);
         Assert.All(képek, k => Assert.True(k.Visible));
         játék.Close();
@@ -103,9 +106,10 @@ public class JátékTesztek
         object[] kör = képek.Select(k => k.Tag).Append(hang.Tag).ToArray();
         Action újra = () =>
         {
-            Form_üzenet üzenet = Párbeszéd<Form_üzenet>(kész.PerformClick);
+            Image kép = null;
+            Form_üzenet üzenet = Párbeszéd<Form_üzenet>(kész.PerformClick, ü => kép = Mező<PictureBox>(ü, "pic_üzenetkép").Image);
             Assert.StartsWith("Ez sajnos nem jó!", Mező<Label>(üzenet, "label1").Text);
-            Assert.NotNull(Mező<PictureBox>(üzenet, "pic_üzenetkép").Image);
+            Assert.NotNull(kép);
             Assert.Equal(kör, képek.Select(k => k.Tag).Append(hang.Tag));
         };
 

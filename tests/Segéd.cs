@@ -31,9 +31,9 @@ static class Segéd
 
     /// <summary>
     /// Runs nyit, which opens a dialog of type T; a timer started before it takes that dialog and
-    /// closes it. Returns the closed dialog for the caller to inspect.
+    /// closes it, after handing it to nyitva while it is still open. Returns the closed dialog.
     /// </summary>
-    public static T Párbeszéd<T>(Action nyit) where T : Form
+    public static T Párbeszéd<T>(Action nyit, Action<T> nyitva = null) where T : Form
     {
         T talált = null;
         Timer időzítő = new Timer { Interval = 300 };
@@ -43,6 +43,7 @@ static class Segéd
             if (talált != null)
             {
                 időzítő.Stop();
+                nyitva?.Invoke(talált);
                 talált.Close();
             }
         };
