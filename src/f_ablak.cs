@@ -181,18 +181,21 @@ namespace hangkereso
         {
             Form_súgó súgó = new Form_súgó("http://www.reading-site.example");
             súgó.ShowDialog();
+            súgó.Dispose();
         }
 
         private void diszlexiásAGyermekedIngyenesDiszlexiatesztSzülőknekWwwdiszlexiateszthuToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_súgó súgó = new Form_súgó("http://www.test-site.example");
             súgó.ShowDialog();
+            súgó.Dispose();
         }
 
         private void súgóToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Form_súgó súgó = new Form_súgó(pth.path + "sugo.mht");
             súgó.ShowDialog();
+            súgó.Dispose();
         }
 
         /// <summary>
@@ -213,6 +216,7 @@ namespace hangkereso
         {
             Form_súgó súgó = new Form_súgó("http://www.reading-site.example/camp");
             súgó.ShowDialog();
+            súgó.Dispose();
         }
 
         private void újJátékToolStripMenuItem_Click(object sender, EventArgs e)

@@ -126,12 +126,10 @@ public class JátékTesztek
     public void A_súgó_a_képernyő_két_harmadán_nyitja_meg_a_sugo_mht_fájlt()
     {
         főablak játék = Játék();
-        using (Form_súgó súgó = Párbeszéd<Form_súgó>(Mező<ToolStripMenuItem>(játék, "súgóToolStripMenuItem1").PerformClick))
-        {
-            Assert.Equal(Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Width / 1.5), súgó.Width);
-            Assert.Equal(Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Height / 1.5), súgó.Height);
-            Assert.Equal(FormWindowState.Normal, súgó.WindowState);
-        }
+        Form_súgó súgó = Párbeszéd<Form_súgó>(Mező<ToolStripMenuItem>(játék, "súgóToolStripMenuItem1").PerformClick);
+        Assert.Equal(Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Width / 1.5), súgó.Width);
+        Assert.Equal(Convert.ToInt32(Screen.PrimaryScreen.WorkingArea.Height / 1.5), súgó.Height);
+        Assert.Equal(FormWindowState.Normal, súgó.WindowState);
         string fájl = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sugo.mht");
         Assert.Contains("Content-Type: text/html", File.ReadAllText(fájl));
         játék.Close();
@@ -148,14 +146,10 @@ public class JátékTesztek
             ("nyomOlvasóIndiánTábor2008ToolStripMenuItem", "http://www.reading-site.example/camp"),
         };
         // Maximized is not checked: with no window manager under Xvfb, Mono reads every window back
-        // as Normal. Each window is disposed at once: Mono's engineless WebBrowser, when finalized
-        // later, unloads what the next window's Navigate needs.
+        // as Normal.
         foreach (var (menüpont, cím) in hivatkozások)
         {
-            using (Form_súgó súgó = Párbeszéd<Form_súgó>(Mező<ToolStripMenuItem>(játék, menüpont).PerformClick))
-            {
-                Assert.EndsWith(" - " + cím, súgó.Text);
-            }
+            Assert.EndsWith(" - " + cím, Párbeszéd<Form_súgó>(Mező<ToolStripMenuItem>(játék, menüpont).PerformClick).Text);
         }
         játék.Close();
     }
