@@ -24,12 +24,12 @@ namespace hangkereso
         {
             // Pictures and sounds are numbered 0..11 and stored as n.wmf and n.wav under pth.path.
             // This value must stay at least pic_képek.Length, or the do-while below never ends.
-            int nemkellkép = 12;
+            int képszám = 12;
             // Marks indices already shown, so the four pictures are always distinct.
-            bool[] beállított = new bool[nemkellkép];
+            bool[] beállított = new bool[képszám];
             this.takarít();
             Random rnd = new Random();
-            int igaz = rnd.Next(nemkellkép);
+            int igaz = rnd.Next(képszám);
             int igazhely = rnd.Next(pic_képek.Length);
             // The sound button's Tag holds the answer index that button_kész_Click checks against.
             button_hang.Tag = igaz;
@@ -45,7 +45,7 @@ namespace hangkereso
                 {
                     do
                     {
-                        kép = rnd.Next(nemkellkép);
+                        kép = rnd.Next(képszám);
                     } while (beállított[kép]);
                     beállított[kép] = true;
                     pic_képek[i].Tag = kép;
